@@ -1,7 +1,3 @@
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Windows.Forms;
-
 namespace MMCControl.Controls
 {
     partial class MMC
